@@ -1,0 +1,70 @@
+using System.Windows.Forms;
+
+namespace CaltaRa
+{
+    class cj_carInSpec
+    {
+        private const int N_CLM = 4;
+
+        private string[] header = { "ATTR順位", "ATTRID", "順位", "値" };
+        private DataGridViewContentAlignment[] alig = {
+            DataGridViewContentAlignment.MiddleCenter, 
+            DataGridViewContentAlignment.MiddleLeft, 
+            DataGridViewContentAlignment.MiddleCenter, 
+            DataGridViewContentAlignment.MiddleLeft};
+        private int[] clm_size = { 9, 14, 5, 15 };
+        private const int CLM_A_ORDER = 0;
+        private const int CLM_ATTRID = 1;
+        private const int CLM_ORDER = 2;
+        private const int CLM_VALUE = 3;
+ 
+        private int row_count;
+
+        private PrilavelCj cj_class;
+        private int p_index;
+        private DataGridView dgv;
+
+        public void disp_attr_info(PrilavelCj cj_obj, int order,DataGridView dgvx)
+        {
+            cj_class = cj_obj;
+            p_index = order;
+            dgv = dgvx;
+
+            row_count = calc_row_count();
+            if (row_count == 0) { return; };
+
+            setup_dgv_list(); 
+            disp_list();
+        }
+
+        private int calc_row_count()
+        {
+            return cj_class.attr_list[p_index].text_list.count;
+        }
+
+        private void disp_list()
+        {
+            int r = 0;
+            for (int i = 0; i < cj_class.attr_list[p_index].text_list.count; i++)
+            {
+                dgv[CLM_A_ORDER, r].Value = p_index.ToString();
+                dgv[CLM_ATTRID, r].Value = cj_class.attr_list[p_index].attrid;
+                dgv[CLM_ORDER, r].Value = i.ToString();
+                dgv[CLM_VALUE, r].Value = cj_class.attr_list[p_index].text_list.text_list[i];
+                r++;
+            }
+
+            // DGV( WIDTH )
+            class_dgv.calc_dgv_width(null, dgv, N_CLM, clm_size, row_count, 36);
+            class_dgv.calc_dgv_height(null, dgv, 18, row_count, 36);
+            class_dgv.setup_dgv_align(dgv, dgv.RowCount, alig, N_CLM);
+        }
+
+        private void setup_dgv_list()
+        {
+            dgv.RowCount = row_count;
+            class_dgv.dgv_init(dgv, N_CLM, row_count, 18, class_const.cl_CJ_header);
+            class_dgv.setup_dgv_list(dgv, N_CLM, clm_size, header, alig, class_const.cl_number, class_const.cl_item);
+        }
+    }
+}
