@@ -9,7 +9,7 @@
 using System;
 using System.Windows.Forms;
 
-using PrilavelBkupRestore;
+using CaltaRa;
 
 namespace CaltaRa
 {

@@ -248,7 +248,7 @@ namespace CaltaRa
         IntPtr str_w_ptr;
 
         str_w_ptr = Marshal.StringToCoTaskMemAnsi( str );
-        WinAPI.SendMessage(h, 3001, (int)str_w_ptr, 0 );
+        WinAPI.SendMessage(h, 3001, str_w_ptr, 0 );
         Marshal.FreeCoTaskMem( str_w_ptr );
       }
       finally

@@ -53,6 +53,7 @@ namespace CaltaRa
         const int K_Cj = 9;
         const int K_Carier = 10;
         const int K_Substr = 11;
+        public enum FORM_KIND_NO { PP = K_PP, RCP = K_Recipe, PRJ = K_Prj }
 
         /// <summary>
         /// Two-line settings file in BASE_DIR: first the engine combo index, then the directory
@@ -561,6 +562,11 @@ namespace CaltaRa
         {
             // Only ENG_TYPE changes here; the file is written at closing time.
             formMain.ENG_TYPE = this.cbEngine.SelectedIndex;
+        }
+
+        private void 終了XToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         private void menuVersion_Click(object sender, EventArgs e)

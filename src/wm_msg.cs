@@ -62,6 +62,7 @@ namespace CaltaRa
 
     public class WinAPI
     {
+        public enum SEE_M_POST { SEE_M_POST_ACTIVATE = wm_msg.WM_btn }
         [DllImport("USER32.dll", EntryPoint = "SendMessage")]
         public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wp, int lp);
         [DllImport("USER32.dll", EntryPoint = "SendMessage")]
