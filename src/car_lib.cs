@@ -20,7 +20,7 @@ namespace CaltaRa
             try
             {
                 r = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
-                if (r != 9) { return ret; }
+                if (r != 10) { return ret; }
                 r = HSMS.D_GetItem(ref smsg, (int)class_hsms.ITEM.ITEM_UINT4, ref data, 1);
                 if (r < 0) { return ret; }
 

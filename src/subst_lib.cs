@@ -78,12 +78,11 @@ namespace CaltaRa
             hret = HSMS.D_GetItem(ref smsg,44,ref work,1);
             if(hret < 0)
                 goto cleanup;
-            subst_class.id_status = work;
+            subst_class.proc_state = work;
 
             hret = HSMS.D_GetItem(ref smsg,44,ref work,1);
             if(hret < 0)
                 goto cleanup;
-            subst_class.proc_state = work;
 
             hret = HSMS.D_GetItem(ref smsg,44,ref work,1);
             if(hret < 0)
