@@ -50,6 +50,7 @@ namespace CaltaRa
             dgv.AllowUserToResizeRows = false;
             dgv.ColumnCount = clm_count;
             dgv.ColumnHeadersHeight = row_height + 2;
+            dgv.AllowUserToAddRows = false;
             dgv.RowCount = row_count;
             dgv.EnableHeadersVisualStyles = false;
             dgv.ColumnHeadersDefaultCellStyle.BackColor = cl_hbg;
