@@ -98,7 +98,7 @@ static int dump_item(dump_t *d, int depth)
         memcpy(p, d->buf + d->pos, len);
         p += len;
         *p++ = '"';
-    } else {
+    } else if (size > 0) {
         for (i = 0; i < count; i++)
             p += element(p, fmt, d->buf + d->pos + (long)i * size, size);
     }
