@@ -531,8 +531,9 @@ namespace CaltaRa
             }
             var info = new ProcessStartInfo();
             info.FileName = formMain.IE_PROGRAM;
-            // The path is passed to the browser as its only argument.
-            info.Arguments = t ;
+            // The path is passed to the browser as its only argument, quoted so that spaces and
+            // backslashes in it stay.
+            info.Arguments = "\"" + t + "\"";
             Process.Start(info);
             Environment.CurrentDirectory = cd;
 
