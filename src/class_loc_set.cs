@@ -8,7 +8,7 @@ namespace CaltaRa
     /// </summary>
     internal class class_loc_set
     {
-        public const int DGV_TOP = 35;
+        const int DGV_TOP = 35;
 
         public static void set_dgv_location(DataGridView dgv)
         {
