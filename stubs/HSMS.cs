@@ -86,12 +86,13 @@ namespace CaltaRa
 
         /// <summary>
         /// Copies at most max elements into buffer in the machine's byte order; an ASCII or JIS-8
-        /// item is followed by a NUL.
+        /// item is followed by a NUL, and a refused one leaves an empty text.
         /// </summary>
         public static int D_GetItemExt(ref DSHMSG smsg, int format, IntPtr buffer, int max)
         {
             int data;
             int count = get_item(ref smsg, format, out data);
+            if (count < 0 && buffer != IntPtr.Zero && (format == 16 || format == 17)) { Marshal.WriteByte(buffer, 0, 0); }
             if (count < 0 || buffer == IntPtr.Zero || format == 0) { return count; }
             int size = class_lib.format_size(format);
             int n = Math.Min(count, max);

@@ -277,6 +277,14 @@ namespace CaltaRa.Tests
                 app.Write("pp_bkup0.bkp", L(U4(1), A("PP-1"), A("BODY1")));
                 Assert.NotNull(app.Open<formPP>("btnPP"));
                 Assert.Equal(2, app.Boxes);
+
+                byte[] ec = Secs.Bytes(L(U4(1), A("LongName"), U4(44), U4(5), L(), L(), L()));
+                System.IO.File.WriteAllBytes(System.IO.Path.Combine(app.Backup, "EC_bkup0.bkp"), ec.Take(40).ToArray());
+                Assert.Null(app.Open<formVariable>("btnEC"));
+                Assert.Equal(3, app.Boxes);
+                Assert.Contains("EC ﾊﾞｯｸｱｯﾌﾟﾌｧｲﾙ上にｴﾗｰを検出しました。 - 1番目", app.Log);
+                System.IO.File.WriteAllBytes(System.IO.Path.Combine(app.Backup, "EC_bkup0.bkp"), ec);
+                Assert.NotNull(app.Open<formVariable>("btnEC"));
             }
         }
     }
