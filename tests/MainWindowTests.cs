@@ -170,16 +170,18 @@ namespace CaltaRa.Tests
         }
 
         [Fact]
-        public void About_box_shows_caption_exe_name_and_version()
+        public void About_box_shows_caption_exe_name_version_and_exe_time()
         {
             using (var app = new App())
             {
+                string exe = Path.Combine(app.Dir, "CaltaRa.exe");
+                File.Copy(typeof(formMain).Assembly.Location, exe);
                 app.Menu("ﾊﾞｰｼﾞｮﾝ情報(&V)");
                 var help = App.Shown<formHelp>();
                 Assert.Equal("情報バックアップ・ファイル参照プログラム情報", help.Text);
                 Assert.Equal("CaltaRa.exe", help.Controls.Find("labExe", true)[0].Text);
                 Assert.Contains("PrilavelSeeBack Version-1.1", help.Controls.Find("txtVersion", true)[0].Text);
-                Assert.StartsWith("生成日時 ", help.Controls.Find("t_exe", true)[0].Text);
+                Assert.Equal("生成日時 " + File.GetLastWriteTime(exe), help.Controls.Find("t_exe", true)[0].Text);
             }
         }
 
