@@ -174,7 +174,7 @@ namespace CaltaRa
               dt = DateTime.Now;
               ss2 = dt.ToString("yyyy/MM/dd HH:mm:ss.fff") + " ";
             }
-              strm.Write(ss2 + ss);
+              strm.WriteLine(ss2 + ss);
               // Flushing on every message keeps the file current.
               strm.Flush();
 

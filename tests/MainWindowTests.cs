@@ -124,7 +124,7 @@ namespace CaltaRa.Tests
                 app.Main.out_log("second line");
                 Assert.Equal("first line\r\nsecond line\r\n", app.Log);
                 Assert.Equal((first + 1).ToString(), count.Text);
-                Assert.Matches(new Regex(@"^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3} first line\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3} second line$"),
+                Assert.Matches(new Regex(@"^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3} first line\r?\n\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3} second line\r?\n\z"),
                     Read(Path.Combine(app.Dir, "Eng4ClassDemo.log")));
 
                 App.Press(log, "btnErase");
