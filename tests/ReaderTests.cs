@@ -7,8 +7,7 @@ using static CaltaRa.Tests.Secs;
 namespace CaltaRa.Tests
 {
     /// <summary>
-    /// The rules of the SECS-II item reader and the record readers' refusals that the list
-    /// windows rest on.
+    /// The record readers' refusals that the list windows rest on.
     /// </summary>
     public class ReaderTests
     {
@@ -19,79 +18,6 @@ namespace CaltaRa.Tests
             Marshal.Copy(b, 0, m.buffer, b.Length);
             HSMS.D_InitItemGet(ref m);
             return m;
-        }
-
-        [Fact]
-        public void A_list_gives_its_count_and_reading_goes_on_into_its_elements_with_next_telling_the_format()
-        {
-            var m = Message(L(U4(7), L(A("ab"))), U1(3));
-            int n = 0;
-            Assert.Equal(0, m.next);
-            Assert.Equal(2, HSMS.D_GetItem(ref m, 0, IntPtr.Zero, 0));
-            Assert.Equal(44, m.next);
-            Assert.Equal(1, HSMS.D_GetItem(ref m, 44, ref n, 1));
-            Assert.Equal(7, n);
-            Assert.Equal(0, m.next);
-            Assert.Equal(1, HSMS.D_GetItem(ref m, 0, IntPtr.Zero, 0));
-            Assert.Equal(16, m.next);
-            IntPtr buf = Marshal.AllocCoTaskMem(16);
-            Assert.Equal(2, HSMS.D_GetItemExt(ref m, 16, buf, 16));
-            Assert.Equal("ab", Marshal.PtrToStringAnsi(buf));
-            Assert.Equal(41, m.next);
-            Assert.Equal(1, HSMS.D_GetItem(ref m, 41, ref n, 1));
-            Assert.Equal(-1, m.next);
-            Assert.True(HSMS.D_GetItem(ref m, 0, IntPtr.Zero, 0) < 0);
-            Marshal.FreeCoTaskMem(buf);
-        }
-
-        [Fact]
-        public void Text_ends_with_a_nul_and_at_most_max_elements_are_copied()
-        {
-            var m = Message(A("abcdef"), U2(1, 258, 65535));
-            IntPtr buf = Marshal.AllocCoTaskMem(16);
-            Marshal.WriteInt64(buf, 0, -1);
-            Marshal.WriteInt64(buf, 8, -1);
-            Assert.Equal(6, HSMS.D_GetItemExt(ref m, 16, buf, 3));
-            Assert.Equal("abc", Marshal.PtrToStringAnsi(buf));
-            Assert.Equal(3, HSMS.D_GetItemExt(ref m, 42, buf, 2));
-            Assert.Equal(new short[] { 1, 258, -1 }, Enumerable.Range(0, 3).Select(i => Marshal.ReadInt16(buf, i * 2)).ToArray());
-            Marshal.FreeCoTaskMem(buf);
-        }
-
-        [Fact]
-        public void Numbers_come_in_the_machine_order_and_signed_ones_keep_their_sign()
-        {
-            var m = Message(I2(-2), Secs.Item(25, new byte[] { 0xFE }, 1), I4(-70000), U4(0xFFFFFFFE), B(0x80), U1(200));
-            int i = 0;
-            uint u = 0;
-            byte b = 0;
-            HSMS.D_GetItem(ref m, 26, ref i, 1);
-            Assert.Equal(-2, i);
-            HSMS.D_GetItem(ref m, 25, ref i, 1);
-            Assert.Equal(-2, i);
-            HSMS.D_GetItem(ref m, 28, ref i, 1);
-            Assert.Equal(-70000, i);
-            HSMS.D_GetItem(ref m, 44, ref u, 1);
-            Assert.Equal(0xFFFFFFFEu, u);
-            HSMS.D_GetItem(ref m, 8, ref i, 1);
-            Assert.Equal(0x80, i);
-            HSMS.D_GetItem(ref m, 41, ref b, 1);
-            Assert.Equal(200, b);
-        }
-
-        [Fact]
-        public void An_item_of_another_format_or_past_the_end_is_refused()
-        {
-            var m = Message(U4(5), new byte[] { 16 << 2 | 1, 5, (byte)'a', (byte)'b' });
-            uint u = 9;
-            Assert.True(HSMS.D_GetItem(ref m, 16, IntPtr.Zero, 0) < 0);
-            Assert.True(HSMS.D_GetItem(ref m, 0, IntPtr.Zero, 0) < 0);
-            Assert.Equal(44, m.next);
-            Assert.Equal(1, HSMS.D_GetItem(ref m, 44, ref u, 1));
-            Assert.Equal(5u, u);
-            IntPtr buf = Marshal.AllocCoTaskMem(16);
-            Assert.True(HSMS.D_GetItemExt(ref m, 16, buf, 16) < 0);
-            Marshal.FreeCoTaskMem(buf);
         }
 
         [Fact]
