@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -279,11 +280,11 @@ namespace CaltaRa.Tests
                 Assert.Equal(2, app.Boxes);
 
                 byte[] ec = Secs.Bytes(L(U4(1), A("LongName"), U4(44), U4(5), L(), L(), L()));
-                System.IO.File.WriteAllBytes(System.IO.Path.Combine(app.Backup, "EC_bkup0.bkp"), ec.Take(40).ToArray());
+                File.WriteAllBytes(Path.Combine(app.Backup, "EC_bkup0.bkp"), ec.Take(40).ToArray());
                 Assert.Null(app.Open<formVariable>("btnEC"));
                 Assert.Equal(3, app.Boxes);
                 Assert.Contains("EC ﾊﾞｯｸｱｯﾌﾟﾌｧｲﾙ上にｴﾗｰを検出しました。 - 1番目", app.Log);
-                System.IO.File.WriteAllBytes(System.IO.Path.Combine(app.Backup, "EC_bkup0.bkp"), ec);
+                File.WriteAllBytes(Path.Combine(app.Backup, "EC_bkup0.bkp"), ec);
                 Assert.NotNull(app.Open<formVariable>("btnEC"));
             }
         }
