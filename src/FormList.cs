@@ -61,6 +61,11 @@ namespace CaltaRa
             order_list[MAX_FORM - 1] = -1;
             f_list[MAX_FORM - 1] = null;
             dgv_list[MAX_FORM - 1] = null;
+            // The slots above x moved down by one, so the order entries that named them follow.
+            for (int i = 0; i < MAX_FORM; i++)
+            {
+                if (order_list[i] > x) { order_list[i]--; }
+            }
         }
     }
 }

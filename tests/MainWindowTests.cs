@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -98,6 +99,7 @@ namespace CaltaRa.Tests
             {
                 app.Write("rp_bkup0.bkp", L(U4(1), A("RP1"), L()));
                 app.Write("pp_bkup0.bkp", L(U4(1), A("PP-1"), A("B")));
+                app.Write("ce_bkup0.bkp", L(U4(7), A("E7"), U4(1), L()));
                 var rp = app.Open<formReport>("btnReport");
                 var pp = app.Open<formPP>("btnPP");
                 rp.Left = pp.Left = 600;
@@ -106,8 +108,13 @@ namespace CaltaRa.Tests
                 Assert.Equal(new[] { bottom, app.Main.Left }, new[] { rp.Top, rp.Left });
                 Assert.Equal(new[] { bottom + 18, app.Main.Left + 18 }, new[] { pp.Top, pp.Left });
 
+                rp.Close();
+                var ce = app.Open<formCE>("btnCE");
+                var list = (FormList)typeof(formMain).GetField("f_list", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Main);
+                Assert.Equal(new Form[] { pp, ce }, list.order_list.Take(list.count).Select(i => list.f_list[i]));
+
                 app.Menu("全変数画面を閉じる(&Q)");
-                Assert.True(rp.IsDisposed && pp.IsDisposed);
+                Assert.True(rp.IsDisposed && pp.IsDisposed && ce.IsDisposed);
                 Assert.NotNull(app.Open<formPP>("btnPP"));
             }
         }
