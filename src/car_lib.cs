@@ -75,17 +75,17 @@ namespace CaltaRa
                     car_class.slot_list[i].id = bdata;
 
                     r = HSMS.D_GetItemExt(ref smsg, (int)class_hsms.ITEM.ITEM_ASCII, buf, 1024);
-                    if (r < 0) { break; }
+                    if (r < 0) { rt = -1; break; }
                     car_class.slot_list[i].mid = Marshal.PtrToStringAnsi(buf);
 
                     r = HSMS.D_GetItemExt(ref smsg, (int)class_hsms.ITEM.ITEM_ASCII, buf, 1024);
-                    if (r < 0) { break; }
+                    if (r < 0) { rt = -1; break; }
                     car_class.slot_list[i].substid = Marshal.PtrToStringAnsi(buf);
 
                     if (n == 5)
                     {
                         r = HSMS.D_GetItemExt(ref smsg, (int)class_hsms.ITEM.ITEM_ASCII, buf, 1024);
-                        if (r < 0) { break; }
+                        if (r < 0) { rt = -1; break; }
                         car_class.slot_list[i].location = Marshal.PtrToStringAnsi(buf);
                     }
                 }

@@ -25,6 +25,7 @@ namespace CaltaRa
 
 
                 r = HSMS.D_GetItemExt(ref smsg, (int)class_hsms.ITEM.ITEM_ASCII, buf, 128);
+                if (r < 0) { return ret; }
                 ceclass.name = Marshal.PtrToStringAnsi(buf);
                 IntPtr buf2 = Marshal.StringToCoTaskMemAnsi(ceclass.name);
                 WinAPI.SendMessage(fm_h, 5000, buf2, 0);
@@ -49,6 +50,7 @@ namespace CaltaRa
                         r = HSMS.D_GetItemExt(ref smsg, (int)class_hsms.ITEM.ITEM_LIST, IntPtr.Zero, 0);
                         if (r != 2) { ri = -1; break; }
                         r = HSMS.D_GetItemExt(ref smsg, (int)class_hsms.ITEM.ITEM_ASCII, buf, 128);
+                        if (r < 0) { ri = -1; break; }
                         ceclass.rpname_list[i] = Marshal.PtrToStringAnsi(buf);
 
                         r = HSMS.D_GetItem(ref smsg, (int)class_hsms.ITEM.ITEM_UINT4, ref data, 1);

@@ -119,6 +119,9 @@ namespace CaltaRa
                                             slotid_list[j].ToString();
                     row_end++;
                 }
+                if (row_end == row_start) {     // an entry takes one row at least
+                    row_end++;
+                }
 
                 dgv[CLM_DST_CARID, row_start].Value = cj_class.attr_list[p_index].
                                                 mtrl_out_spec[i].dst_car_slot.carid;

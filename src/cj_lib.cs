@@ -49,7 +49,7 @@ namespace CaltaRa
                                 cj_class.objspec = Marshal.PtrToStringAnsi(ptr);
                                 st = HSMS.D_GetItem(ref smsg, 44, ref n, 1);
                                 if (st >= 0) {
-                                    cj_class.objspec_flag = n;
+                                    cj_class.objtype_flag = n;
                                     st = HSMS.D_GetItemExt(ref smsg, 16, ptr, 1024);
                                     if (st >= 0) {
                                         cj_class.objtype = Marshal.PtrToStringAnsi(ptr);
@@ -96,11 +96,13 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 2) {                          // NG
+                    ret = -1;
                     break;
                 }
 
                 st = HSMS.D_GetItemExt(ref smsg, 16, dat_buf, 1024);
                 if (st < 0) {
+                    ret = -1;
                     break;
                 }
                 val = cj_class.attr_list[k].attrid = Marshal.PtrToStringAnsi(dat_buf);
@@ -209,6 +211,9 @@ namespace CaltaRa
 
                     default:
                         break;
+                }
+                if (ret < 0) {                          // NG
+                    break;
                 }
             }
 

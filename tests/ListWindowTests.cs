@@ -181,7 +181,7 @@ namespace CaltaRa.Tests
                         L(A("CarrierInputSpec"), L(A("CAR1"), A("CAR2"))),
                         L(A("CurrentPRJob"), L(A("PJ-1"))),
                         L(A("MtrlOutByStatus"), L(L(U1(1), L(A("CAR3"), L(U1(1), U1(2)))))),
-                        L(A("MtrlOutSpec"), L(L(L(A("CAR4"), L(U1(1))), L(A("CAR5"), L(U1(3)))))),
+                        L(A("MtrlOutSpec"), L(L(L(A("CAR4"), L()), L(A("CAR5"), L())), L(L(A("CAR6"), L(U1(1))), L(A("CAR7"), L(U1(3)))))),
                         L(A("PauseEvent"), L(U4(100), U4(101))),
                         L(A("ProcessingCtrlSpec"), L(L(A("PJ-9"), L(L(A("R1"), U4(5))), L(L(U1(2), A("ok")))))),
                         L(A("PRJobStatusList"), L(L(A("PJ-8"), U1(3)))),
@@ -207,6 +207,10 @@ namespace CaltaRa.Tests
                 Assert.Equal(7, grids.Length);
                 var texts = grids.SelectMany(d => App.Rows(d)).SelectMany(r => r).ToArray();
                 Assert.Subset(texts.ToHashSet(), new[] { "CAR1", "CAR2", "PJ-1", "CAR3", "CAR4", "CAR5", "100", "101", "PJ-9", "R1", "5", "ok", "PJ-8", "3" }.ToHashSet());
+                var spec = grids.Single(d => d.Columns.Cast<DataGridViewColumn>().Any(c => c.HeaderText == "SRC-CARID"));
+                Assert.Equal(new[] {
+                    new[] { "4", "MtrlOutSpec", "0", "CAR4", "", "", "CAR5", "", "" },
+                    new[] { "4", "MtrlOutSpec", "1", "CAR6", "0", "1", "CAR7", "0", "3" } }, App.Rows(spec));
             }
         }
     
@@ -286,6 +290,23 @@ namespace CaltaRa.Tests
                 Assert.Contains("EC ﾊﾞｯｸｱｯﾌﾟﾌｧｲﾙ上にｴﾗｰを検出しました。 - 1番目", app.Log);
                 File.WriteAllBytes(Path.Combine(app.Backup, "EC_bkup0.bkp"), ec);
                 Assert.NotNull(app.Open<formVariable>("btnEC"));
+
+                // An event without its name, a job attribute that is no name and value, a job whose
+                // pause event list holds an attribute, a carrier slot whose material id is a number.
+                int boxes = app.Boxes;
+                void Refused<T>(string file, string button, string kind, byte[] record) where T : Form
+                {
+                    app.Write(file, record);
+                    Assert.Null(app.Open<T>(button));
+                    Assert.Equal(++boxes, app.Boxes);
+                    Assert.EndsWith(kind + " ﾊﾞｯｸｱｯﾌﾟﾌｧｲﾙ上にｴﾗｰを検出しました。 - 1番目\r\n", app.Log);
+                }
+                byte[] Job(params byte[][] attrs) => L(U4(0), U4(1), U4(0), A(""), U4(0), A("ControlJob"), A("CJ-1"), L(attrs));
+                Refused<formCE>("ce_bkup0.bkp", "btnCE", "CE", L(U4(100), U4(1), L(), U4(0)));
+                Refused<formCj>("cj_bkup0.bkp", "btnCJ", "CJ", Job(L(A("ObjID"), A("CJ-1")), L(A("State"))));
+                Refused<formCj>("cj_bkup0.bkp", "btnCJ", "CJ", Job(L(A("PauseEvent"), L(L(A("CurrentPRJob"), L()))), L(A("ObjID"), A("CJ-1"))));
+                Refused<formCar>("car_bkup0.bkp", "btnCarrier", "Carrier",
+                    L(U4(0), U4(1), U4(25), A(""), A("CAR1"), U4(0), U4(0), U4(0), A("LP1"), L(L(U4(3), U1(1), U4(9), A("W1")))));
             }
         }
     }
