@@ -24,7 +24,7 @@ namespace CaltaRa
             byte[] buffer = new byte[length];
             int read_length = stream.Read(buffer, 0, length);
             stream.Close();
-            if (read_length <= 0)
+            if (read_length < 4)
             {
                 return -2;
             }

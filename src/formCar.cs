@@ -134,7 +134,7 @@ namespace CaltaRa {
         private void formCar_FormClosing(object sender, FormClosingEventArgs e) {
             // The list is still null when no backup was read.
             if(car_class_list != null) {
-                for(int i = 0; i < id_count; i++) {
+                for(int i = 0; i < car_class_list.Length; i++) {
                     if (car_class_list[i] != null) {
                         car_class_list[i].dispose();
                     }

@@ -116,8 +116,8 @@ namespace CaltaRa
             //  クラスの破棄
             if (cj_class_list != null)
             {
-                // Only the first id_count entries are released.
-                for (int i = 0; i < id_count; i++)
+                // Every job read so far is released, even when a later one failed.
+                for (int i = 0; i < cj_class_list.Length; i++)
                 {
                     if (cj_class_list[i] != null)
                     {

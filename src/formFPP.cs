@@ -159,7 +159,7 @@ namespace CaltaRa
       // stopped early.
       if( fpp_class_list != null )
       {
-        for ( int i=0; i<id_count; i++ )
+        for ( int i=0; i<fpp_class_list.Length; i++ )
         {
           if( fpp_class_list[i] != null )
             fpp_class_list[i].dispose();

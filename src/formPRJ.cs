@@ -108,7 +108,7 @@ namespace CaltaRa
             {
                 // prj_class_list stays null when no slot read or get_id_count gave zero, which is
                 // the case when Load closes the form, hence the outer check.
-                for (int index = 0; index < id_count; index++)
+                for (int index = 0; index < prj_class_list.Length; index++)
                 {
                     if (prj_class_list[index] != null)
                     {

@@ -106,7 +106,7 @@ namespace CaltaRa
             {
                 // rcp_class_list is null when no slot read or the count was zero, the case in
                 // which Load closes the form.
-                for (int index = 0; index < id_count; index++)
+                for (int index = 0; index < rcp_class_list.Length; index++)
                 {
                     if (rcp_class_list[index] != null)
                     {

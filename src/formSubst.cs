@@ -98,11 +98,11 @@ namespace CaltaRa
 		
 		private void  formSubst_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			// The loop runs only up to id_count and skips empty slots, so nothing is disposed when
-			// no record was parsed.
+			// Every substrate created so far is disposed, even when a later record failed; empty
+			// slots are skipped.
 			if (!(subst_class_list == null))
 			{
-				for (int i = 0; i < id_count; i++)
+				for (int i = 0; i < subst_class_list.Length; i++)
 				{
 					if (!(subst_class_list[i] == null))
 					{

@@ -114,9 +114,8 @@ namespace CaltaRa
             edtFile.BackColor = class_const.cl_file;
             if (id_count > 0)
             {	//file が見つかり、ID が存在する場合のみ
-                // Only the entry count is kept here; the extra child rows are not included, so the
-                // size calculations in disp_list use this smaller number.
-                row_count = id_count;
+                // The extra child rows count too, so the grid is sized for every row it shows.
+                row_count = id_count + extra_count;
                 disp_vid_list();
                 this.Visible = true;
                 // The displayed name adds ".bkp" to the stem, while setup_v_info builds names from
@@ -136,13 +135,12 @@ namespace CaltaRa
         }
         private void formVariable_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Skipped when loading failed, because id_count was reset to 0 or the array was never
-            // created.
-            if (id_count > 0 && v_class_list != null)
+            // Every entry created so far is disposed, even when a later one failed to parse.
+            if (v_class_list != null)
             {
-                for (int i = 0; i < id_count; i++)
+                for (int i = 0; i < v_class_list.Length; i++)
                 {
-                    v_class_list[i].dispose();
+                    if (v_class_list[i] != null) { v_class_list[i].dispose(); }
                 }
                 v_class_list = null;
             }

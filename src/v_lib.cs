@@ -30,6 +30,8 @@ namespace CaltaRa
                 vclass.id = id;
 
                 hret = HSMS.D_GetItemExt(ref smsg, 16, work_p, 128);
+                if (hret < 0)
+                    goto cleanup;
                 vclass.name = Marshal.PtrToStringAnsi(work_p);
 
                 if (e == 7)
@@ -54,6 +56,7 @@ namespace CaltaRa
                     if (hret > 0)
                     {
                         vclass.limit = new PrilavelLimit();
+                        vclass.limit.count = hret;
                         vclass.limit.id_list = new int[hret];
                         vclass.limit.upper_db = new IntPtr[hret];
                         vclass.limit.lower_db = new IntPtr[hret];
@@ -68,9 +71,9 @@ namespace CaltaRa
                                 break;
                             IntPtr ptr = Marshal.AllocCoTaskMem(64);
                             hmax = HSMS.D_GetItemExt(ref smsg, smsg.next, ptr, 1);
+                            vclass.limit.upper_db[i] = ptr;
                             if (hmax < 0)
                                 break;
-                            vclass.limit.upper_db[i] = ptr;
                             ptr = Marshal.AllocCoTaskMem(64);
                             hmax = HSMS.D_GetItemExt(ref smsg, smsg.next, ptr, 1);
                             vclass.limit.lower_db[i] = ptr;
@@ -150,7 +153,7 @@ namespace CaltaRa
                     {
                         hmax = HSMS.D_GetItem(ref smsg, 42, ref vclass.tstamp[i], 1);
                         if (hmax < 0)
-                            break;
+                            goto cleanup;
                     }
                 }
             ret = 0;
@@ -161,7 +164,7 @@ namespace CaltaRa
             if (ret < 0)
             {
                 if (vclass.value != IntPtr.Zero)
-                    Marshal.FreeCoTaskMem(vclass.value);
+                    vclass.dispose();
                 if (vclass.limit != null)
                 {
                     for (i = 0; i < vclass.limit.count; i++)
