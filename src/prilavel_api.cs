@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 namespace CaltaRa
 {
 
@@ -798,7 +799,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstId@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstId(Int32 eqid, Int32 index, Byte[] substid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstId@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstId(Int32 eqid, Int32 index, String substid);
+        public static extern Int32 GemGetSubstId(Int32 eqid, Int32 index, StringBuilder substid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstIdIndex@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstIdIndex(Int32 eqid, Byte[] substid, ref Int32 index);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstIdIndex@12", CharSet = CharSet.Ansi)]
@@ -844,7 +845,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstLotId@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstLotId(Int32 eqid, byte[] substid, Byte[] lotid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstLotId@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstLotId(Int32 eqid, string substid, string lotid);
+        public static extern Int32 GemGetSubstLotId(Int32 eqid, string substid, StringBuilder lotid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstLotIdX@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstLotIdX(Int32 eqid, Int32 index, Byte[] lotid);
 
@@ -858,7 +859,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstLocId@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstLocId(Int32 eqid, byte[] substid, Byte[] location);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstLocId@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstLocId(Int32 eqid, string substid, string location);
+        public static extern Int32 GemGetSubstLocId(Int32 eqid, string substid, StringBuilder location);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstLocIdX@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstLocIdX(Int32 eqid, Int32 index, Byte[] location);
 
@@ -873,7 +874,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstSource@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstSource(Int32 eqid, byte[] substid, byte[] source);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstSource@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstSource(Int32 eqid, string substid, string source);
+        public static extern Int32 GemGetSubstSource(Int32 eqid, string substid, StringBuilder source);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstSourceX@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstSourceX(Int32 eqid, Int32 index, byte[] source);
 
@@ -888,7 +889,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstDestination@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstDestination(Int32 eqid, byte[] substid, Byte[] dest);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstDestination@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstDestination(Int32 eqid, string substid, string dest);
+        public static extern Int32 GemGetSubstDestination(Int32 eqid, string substid, StringBuilder dest);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstDestinationX@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstDestinationX(Int32 eqid, Int32 index, Byte[] dest);
 
@@ -903,7 +904,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstBatchLocId@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstBatchLocId(Int32 eqid, byte[] substid, byte[] blocid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstBatchLocId@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstBatchLocId(Int32 eqid, string substid, string blocid);
+        public static extern Int32 GemGetSubstBatchLocId(Int32 eqid, string substid, StringBuilder blocid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstBatchLocIdX@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstBatchLocIdX(Int32 eqid, Int32 index, byte[] blocid);
 
@@ -918,7 +919,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstPosInBatch@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstPosInBatch(Int32 eqid, byte[] substid, byte[] posid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstPosInBatch@12", CharSet = CharSet.Ansi)]
-        public static extern Int32 GemGetSubstPosInBatch(Int32 eqid, string substid, string posid);
+        public static extern Int32 GemGetSubstPosInBatch(Int32 eqid, string substid, StringBuilder posid);
         [DllImport("dshedit.dll", EntryPoint = "_GemGetSubstPosInBatchX@12", CharSet = CharSet.Ansi)]
         public static extern Int32 GemGetSubstPosInBatchX(Int32 eqid, Int32 index, byte[] posid);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -540,7 +541,7 @@ namespace CaltaRa
 
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelGetTERCMD_PARA@16", CharSet = CharSet.Ansi)]
         public static extern int PrilavelGetTERCMD_PARA(
-            ref TERCMD_INFO info, int pindex, String cp_name, ref int count);
+            ref TERCMD_INFO info, int pindex, StringBuilder cp_name, ref int count);
 
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelGetTERCMD_PARA_VAL@24", CharSet = CharSet.Ansi)]
         public static extern int PrilavelGetTERCMD_PARA_VAL(
@@ -558,7 +559,7 @@ namespace CaltaRa
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelGetTERCMD_PARA_EXT@28", CharSet = CharSet.Ansi)]
         public static extern int PrilavelGetTERCMD_PARA_EXT(
             ref TERCMD_INFO info, int pindex, int pxindex,
-            String cp_name, ref int fmt, ref int asize, IntPtr cp_val);
+            StringBuilder cp_name, ref int fmt, ref int asize, IntPtr cp_val);
 
         //--------------------------------------------------
         //-- S3F17 Carrier Action Request
@@ -842,7 +843,7 @@ namespace CaltaRa
 
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelAddTPORTG_INFO@20", CharSet = CharSet.Ansi)]
         public static extern int PrilavelAddTPORTG_INFO(
-            ref TPORTG_INFO info, byte[] pname, int fmt, int asize, byte pval);
+            ref TPORTG_INFO info, byte[] pname, int fmt, int asize, byte[] pval);
 
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelAddTPORTG_INFO@20", CharSet = CharSet.Ansi)]
         public static extern int PrilavelAddTPORTG_INFO(
@@ -1273,7 +1274,7 @@ namespace CaltaRa
             int ppara_size, int max_ppara_size, byte[] ppara);
 
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelDecodeS7F25@12", CharSet = CharSet.Ansi)]
-        public static extern int PrilavelDecodeS7F25(ref DSHMSG smsg, String ppid, int buffsize);
+        public static extern int PrilavelDecodeS7F25(ref DSHMSG smsg, StringBuilder ppid, int buffsize);
 
         [DllImport("dshedit.dll", EntryPoint = "_PrilavelDecodeS7F25@12", CharSet = CharSet.Ansi)]
         public static extern int PrilavelDecodeS7F25(ref DSHMSG smsg, byte[] ppid, int buffsize);
@@ -2694,7 +2695,7 @@ namespace CaltaRa
         public static extern bool ResetEvent(IntPtr hevent);
 
         [DllImport("kernel32.dll", EntryPoint = "WaitForSingleObject")]
-        public static extern uint WaitForSingleObject(IntPtr h, UInt64 t);
+        public static extern uint WaitForSingleObject(IntPtr h, UInt32 t);
 
         [DllImport("kernel32.dll", EntryPoint = "ReleaseMutex")]
         public static extern void ReleaseMutex(IntPtr h);
@@ -2705,7 +2706,7 @@ namespace CaltaRa
         [DllImport("kernel32.dll", EntryPoint = "GetLastError")]
         public static extern int GetLastError();
 
-        [DllImport("Kernel32.Dll", EntryPoint = "CopyMemory")]
+        [DllImport("Kernel32.Dll", EntryPoint = "RtlMoveMemory")]
         public static extern void CopyMemory(IntPtr outDest, IntPtr inSrc, uint inNumOfBytes);
     }
 }

@@ -82,7 +82,7 @@ namespace CaltaRa
         [DllImport("kernel32.dll", EntryPoint = "ResetEvent")]
         public static extern bool ResetEvent(IntPtr hevent);
         [DllImport("kernel32.dll", EntryPoint = "WaitForSingleObject")]
-        public static extern uint WaitForSingleObject(IntPtr h, ulong t);
+        public static extern uint WaitForSingleObject(IntPtr h, uint t);
         [DllImport("kernel32.dll", EntryPoint = "ReleaseMutex")]
         public static extern void ReleaseMutex(IntPtr h);
         [DllImport("kernel32.dll", EntryPoint = "CloseHandle")]
