@@ -3,9 +3,9 @@
  * PrilavelCar and shows them in a grid with one row per slot, or one row for a carrier with no slots.
  * Load drives the whole sequence: it registers with the main form, reads the backup, and then
  * either sizes and fills the grid or reports that there is no information and closes. The carrier
- * array and id_count are set by setup_car_info and then read by the row count, the grid fill and
- * the closing step, so setup must run before anything is displayed. When the form closes, each
- * carrier is disposed and the main form is sent a window message.
+ * array and id_count are set by setup_car_info and then read by the row count and the grid fill,
+ * so setup must run before anything is displayed. When the form closes, each carrier in the array
+ * is disposed and the main form is sent a window message.
  */
 using System;
 using System.Collections.Generic;

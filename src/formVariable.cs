@@ -3,7 +3,7 @@
  * Load, set_caption picks the file stem, the labels and the header colour. setup_v_info then reads
  * the first of three candidate files that loads and parses each entry into a PrilavelV. disp_list fills
  * one row per entry, plus one extra row for each entry that has child IDs. If no entries are read,
- * the form reports this and closes itself; otherwise, on closing, it disposes the entries and
+ * the form reports this and closes itself. On closing, it disposes every entry read so far and
  * tells the parent form which kind was closed.
  */
 using System;
@@ -67,7 +67,7 @@ namespace CaltaRa
         private int f_index;		//バックアップファイル index 値
         private PrilavelV[] v_class_list;	//EC/SV/DVVAL クラス
         private Color cl_v_header;	//EC/SV/DV dgv ヘッダー色
-        private int row_count;		//variableの項目数
+        private int row_count;		//表示行数 (リスト型の追加分を含む)
         /// <summary>
         /// Counts entries for which get_a_v returned a positive value; disp_list adds it to the
         /// grid's row count.
