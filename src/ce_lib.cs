@@ -28,7 +28,7 @@ namespace CaltaRa
                 if (r < 0) { return ret; }
                 ceclass.name = Marshal.PtrToStringAnsi(buf);
                 IntPtr buf2 = Marshal.StringToCoTaskMemAnsi(ceclass.name);
-                WinAPI.SendMessage(fm_h, 5000, buf2, 0);
+                WinAPI.SendMessage(fm_h, wm_msg.WM_LOG, buf2, 0);
                 Marshal.FreeCoTaskMem(buf2);
 
                 r = HSMS.D_GetItem(ref smsg, (int)class_hsms.ITEM.ITEM_UINT4, ref data, 1);

@@ -105,7 +105,7 @@ namespace CaltaRa {
         private void formCE_FormClosing(object sender, FormClosingEventArgs e) {
             // Sends window message 3009 to the main form with 3 as the first parameter, then
             // unregisters the form.
-            WinAPI.SendMessage(fm.Handle, 3009, 3, 0);
+            WinAPI.SendMessage(fm.Handle, wm_msg.WM_btn, class_const.BTN_CE, 0);
             fm.remove_form(this);
         }
 

@@ -140,9 +140,9 @@ namespace CaltaRa {
                     }
                 }
             }
-            // Sends window message 3009 to the main form with CLM_SLOTID (10) as the first
-            // parameter, before the form unregisters itself.
-            WinAPI.SendMessage(fm.Handle, 3009, CLM_SLOTID, 0);
+            // Sends window message 3009 to the main form with this form's kind number BTN_CAR
+            // (10) as the first parameter, before the form unregisters itself.
+            WinAPI.SendMessage(fm.Handle, wm_msg.WM_btn, class_const.BTN_CAR, 0);
             fm.remove_form(this);
         }
 

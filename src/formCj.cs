@@ -131,7 +131,7 @@ namespace CaltaRa
                 f_attr.Close();
             }
             //  親画面を有効にする
-            WinAPI.SendMessage(fm.Handle, 3009, 9, 0);;
+            WinAPI.SendMessage(fm.Handle, wm_msg.WM_btn, class_const.BTN_CJ, 0);
             // The form unregisters from the parent on every close, whether or not it was ever
             // shown.
             fm.remove_form(this);

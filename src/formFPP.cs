@@ -167,7 +167,7 @@ namespace CaltaRa
       }
 
       // Notifies the main form window by message before removing this form from its list.
-      WinAPI.SendMessage(fm.Handle, 3009, 6, 0); // FPP
+      WinAPI.SendMessage(fm.Handle, wm_msg.WM_btn, class_const.BTN_FPP, 0);
       fm.remove_form( this );
     }
     //* =================================================================

@@ -153,13 +153,13 @@ namespace CaltaRa
 
       switch (m.Msg)
       {
-          case 3001:
+          case wm_msg.WM_log:
             wp = m.WParam;
             // WParam carries the pointer made by log(), which frees that memory as soon as its
             // send returns, so the string must be read during this call.
             ss = Marshal.PtrToStringAnsi(wp);
 
-            if (m.Msg == 3001)
+            if (m.Msg == wm_msg.WM_log)
             {
               display_log( ss );
             }
@@ -248,7 +248,7 @@ namespace CaltaRa
         IntPtr str_w_ptr;
 
         str_w_ptr = Marshal.StringToCoTaskMemAnsi( str );
-        WinAPI.SendMessage(h, 3001, str_w_ptr, 0 );
+        WinAPI.SendMessage(h, wm_msg.WM_log, str_w_ptr, 0 );
         Marshal.FreeCoTaskMem( str_w_ptr );
       }
       finally

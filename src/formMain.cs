@@ -464,11 +464,11 @@ namespace CaltaRa
             {
                 // A child window posts 3009 with its kind number in WParam when it closes; the
                 // message is still passed to base.WndProc afterwards.
-                case 3009:
+                case wm_msg.WM_btn:
                     x = ((int)m.WParam);
                     enable_btn(x);
                     break;
-                case 5000:
+                case wm_msg.WM_LOG:
                     string s = Marshal.PtrToStringAnsi(m.WParam);
                     break;
             }
@@ -554,7 +554,7 @@ namespace CaltaRa
 
                 // The native decoder gets the chosen file, the log window handle and message id
                 // 3001.
-                formMain.PrilavelDecode(fn, flog.Handle, 3001);
+                formMain.PrilavelDecode(fn, flog.Handle, wm_msg.WM_log);
             }
 
           }

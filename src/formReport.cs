@@ -92,7 +92,7 @@ namespace CaltaRa
 		{
 			// Sends the main window a message carrying this form's code 4, then unregisters the
 			// form from fm.
-			WinAPI.SendMessage(fm.Handle, 3009, 4, 0);
+			WinAPI.SendMessage(fm.Handle, wm_msg.WM_btn, class_const.BTN_RP, 0);
 			fm.remove_form(this);
 		}
 		

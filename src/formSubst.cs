@@ -112,7 +112,7 @@ namespace CaltaRa
 			}
 			// Sends the main window a message carrying this form's code 11, then unregisters the
 			// form.
-			WinAPI.SendMessage(fm.Handle, 3009, 11, 0);
+			WinAPI.SendMessage(fm.Handle, wm_msg.WM_btn, class_const.BTN_SUBST, 0);
 			fm.remove_form(this);
 		}
 		

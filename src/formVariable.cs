@@ -39,7 +39,7 @@ namespace CaltaRa
             DataGridViewContentAlignment.MiddleLeft };
 
         //フォームの終了を親フォームへ通知するメッセージ
-        private const int WM_FM_V_CLOSE = 3009;
+        private const int WM_FM_V_CLOSE = wm_msg.WM_btn;
 
         //フォームからアクセスされる public 変数群
         public formMain fm;		//親フォームへの参照用

@@ -170,9 +170,9 @@ namespace CaltaRa.Tests
                 byte[] whole = Secs.Bytes(L(U4(7), A("x")));
                 string cut = Path.Combine(app.Backup, "cut.bkp");
                 File.WriteAllBytes(cut, whole.Take(whole.Length - 3).ToArray());
-                Assert.True(formMain.PrilavelDecode(cut, app.LogWindow.Handle, 3001) < 0);
+                Assert.True(formMain.PrilavelDecode(cut, app.LogWindow.Handle, wm_msg.WM_log) < 0);
                 Assert.Equal("<L [2]\r\n  <A [16] \"2026121812000000\">\r\n  <L [1]\r\n    <L [2]\r\n      <U4 [1] 7>\r\n", app.Log);
-                Assert.True(formMain.PrilavelDecode(Path.Combine(app.Backup, "none.bkp"), app.LogWindow.Handle, 3001) < 0);
+                Assert.True(formMain.PrilavelDecode(Path.Combine(app.Backup, "none.bkp"), app.LogWindow.Handle, wm_msg.WM_log) < 0);
             }
         }
 
