@@ -118,10 +118,10 @@ namespace CaltaRa
             }
 
             class_dgv.calc_dgv_width(null, dgv, N_CLM, clm_size, row_count,
-                                     36);
+                                     class_const.ROW_LIMIT);
             class_dgv.calc_dgv_height(null, dgv,
-                                      18,
-                                      row_count, 36);
+                                      class_const.ROW_HEIGHT,
+                                      row_count, class_const.ROW_LIMIT);
             class_dgv.setup_dgv_align(dgv, dgv.RowCount, alig, N_CLM);
         }
 
@@ -129,7 +129,7 @@ namespace CaltaRa
         {
             dgv.RowCount = row_count;
             class_dgv.dgv_init(dgv, N_CLM, row_count,
-                               18,
+                               class_const.ROW_HEIGHT,
                                class_const.cl_CJ_header);
             class_dgv.setup_dgv_list(dgv, N_CLM, clm_size, header, alig,
                         class_const.cl_number, class_const.cl_item);

@@ -105,15 +105,15 @@ namespace CaltaRa
                 }
                 spec++;
             }
-            class_dgv.calc_dgv_width(null, this.dgv, N_CLM, this.clm_size, this.row_count, 0x24);
-            class_dgv.calc_dgv_height(null, this.dgv, 0x12, this.row_count, 0x24);
+            class_dgv.calc_dgv_width(null, this.dgv, N_CLM, this.clm_size, this.row_count, class_const.ROW_LIMIT);
+            class_dgv.calc_dgv_height(null, this.dgv, class_const.ROW_HEIGHT, this.row_count, class_const.ROW_LIMIT);
             class_dgv.setup_dgv_align(this.dgv, this.dgv.RowCount, this.alig, N_CLM);
         }
 
         private void setup_dgv_list()
         {
             this.dgv.RowCount = this.row_count;
-            class_dgv.dgv_init(this.dgv, N_CLM, this.row_count, 0x12, class_const.cl_CJ_header);
+            class_dgv.dgv_init(this.dgv, N_CLM, this.row_count, class_const.ROW_HEIGHT, class_const.cl_CJ_header);
             class_dgv.setup_dgv_list(this.dgv, N_CLM, this.clm_size, this.header, this.alig, class_const.cl_number, class_const.cl_item);
         }
 

@@ -143,7 +143,7 @@ namespace CaltaRa
             for (int j = 0; j < dgv.RowCount; j++)
             {
                 dgv.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                dgv.Rows[j].Height = 0x12;
+                dgv.Rows[j].Height = ROW_HEIGHT;
                 for (int k = 0; k < clm_n; k++)
                 {
                     dgv[k, j].Value = "";

@@ -217,9 +217,9 @@ namespace CaltaRa {
                 }
             }
             // dgvListのサイズを決める
-            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
+            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
             // Sizing uses row_count, so it runs after dgv_init has created the rows.
-            class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+            class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
             // Alignment is applied to every row only after all the values are in place.
             class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);
         }
@@ -227,7 +227,7 @@ namespace CaltaRa {
         private void setup_dgv_list() {
             // row_count must already be computed, because dgv_init uses it to create the grid
             // rows.
-            class_dgv.dgv_init(dgvList, N_CLM, row_count, 18, class_const.cl_CE_header);
+            class_dgv.dgv_init(dgvList, N_CLM, row_count, class_const.ROW_HEIGHT, class_const.cl_CE_header);
             class_dgv.setup_dgv_list(dgvList, N_CLM, clm_size, header, alig, class_const.cl_number, class_const.cl_item);
         }
 

@@ -242,9 +242,9 @@ namespace CaltaRa {
                 }
             }
             // dgvListのサイズを決める
-            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
+            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
             // Sizing uses row_count, so it runs after the rows are created in setup_dgv_list.
-            class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+            class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
             // Alignment is applied to every row only after all the values are in place.
             class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);
         }
@@ -253,7 +253,7 @@ namespace CaltaRa {
             // Rows are created before the fill, so every index that disp_list writes already
             // exists.
             dgvList.RowCount = row_count;
-            class_dgv.dgv_init(dgvList, N_CLM,row_count, 18, class_const.cl_CAR_header);
+            class_dgv.dgv_init(dgvList, N_CLM,row_count, class_const.ROW_HEIGHT, class_const.cl_CAR_header);
             class_dgv.setup_dgv_list(dgvList, N_CLM, clm_size, header, alig, class_const.cl_number, class_const.cl_item);
         }
 

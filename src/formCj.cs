@@ -268,8 +268,8 @@ namespace CaltaRa
             }
 
             //  画面表示の調整
-            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
-            class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
+            class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
             class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);      //  表示位置の指定 21.2.1
        }
         //  行数が変わったとき
@@ -279,7 +279,7 @@ namespace CaltaRa
             // RowCount is set before writing, because disp_list indexes rows up to row_count - 1
             // directly.
             dgvList.RowCount = row_count;
-            class_dgv.dgv_init(dgvList, N_CLM, row_count, 18, class_const.cl_CJ_header);
+            class_dgv.dgv_init(dgvList, N_CLM, row_count, class_const.ROW_HEIGHT, class_const.cl_CJ_header);
             class_dgv.setup_dgv_list(dgvList, N_CLM, clm_size, header, alig, class_const.cl_number, class_const.cl_item);
         }
         private void btnAttr_Click(object sender, EventArgs e)

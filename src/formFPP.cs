@@ -347,8 +347,8 @@ namespace CaltaRa
       }
       // Sizing runs after all cells are filled and uses row_count, the same count the grid was
       // created with.
-      class_dgv.calc_dgv_width( this, dgvList, N_CLM, clm_size, row_count, 36);
-      class_dgv.calc_dgv_height( this, dgvList, 18, row_count, 36 );
+      class_dgv.calc_dgv_width( this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
+      class_dgv.calc_dgv_height( this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT );
       class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM );
     }
     //* =================================================================
@@ -360,7 +360,7 @@ namespace CaltaRa
       // beyond RowCount throws.
       dgvList.RowCount = row_count;
 
-      class_dgv.dgv_init(dgvList, N_CLM, row_count, 18, class_const.cl_FPP_header);
+      class_dgv.dgv_init(dgvList, N_CLM, row_count, class_const.ROW_HEIGHT, class_const.cl_FPP_header);
       class_dgv.setup_dgv_list(dgvList, N_CLM, this.clm_size, this.header, this.alig,
                                class_const.cl_number, class_const.cl_item);
     }

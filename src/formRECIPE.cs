@@ -258,9 +258,9 @@ namespace CaltaRa
                 }
             }
             //列の大きさに調整
-            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
+            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
             // Sizing runs only after all cells are written, from clm_size and row_count.
-            class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+            class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
             //左寄せ・右寄せ・中央寄せを設定
             class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);
         }
@@ -274,7 +274,7 @@ namespace CaltaRa
             // row index up to row_count - 1.
             dgvList.RowCount = row_count;
             //表示初期化
-            class_dgv.dgv_init(dgvList, N_CLM, row_count, 18,class_const.cl_RCP_header);
+            class_dgv.dgv_init(dgvList, N_CLM, row_count, class_const.ROW_HEIGHT,class_const.cl_RCP_header);
             class_dgv.setup_dgv_list(dgvList,N_CLM,clm_size,header,alig,class_const.cl_number, class_const.cl_item);
         }
 

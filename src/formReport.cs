@@ -217,8 +217,8 @@ namespace CaltaRa
 			
 			// Grid width and height are computed from row_count, and the form height is then set
 			// to end a fixed margin below the grid.
-			class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
-			class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+			class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
+			class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
 			
 			this.Height = dgvList.Top + dgvList.Height + 25 + 8;
 			class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);
@@ -227,7 +227,7 @@ namespace CaltaRa
 		private void  setup_dgv_list()
 		{
 			
-			class_dgv.dgv_init(dgvList, N_CLM, row_count, 18, class_const.cl_RP_header);
+			class_dgv.dgv_init(dgvList, N_CLM, row_count, class_const.ROW_HEIGHT, class_const.cl_RP_header);
 			class_dgv.setup_dgv_list(dgvList, N_CLM, clm_size, header, alig, class_const.cl_number, class_const.cl_item);
 		}
 		

@@ -224,8 +224,8 @@ namespace CaltaRa
 				row++;
 			}
 			
-			class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
-			class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+			class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
+			class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
 			class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);
 		}
 		
@@ -233,7 +233,7 @@ namespace CaltaRa
 		{
 			// The grid gets row_count rows here, one per substrate, before disp_list indexes them.
 			dgvList.RowCount = row_count;
-			class_dgv.dgv_init(dgvList, N_CLM, row_count, 18, class_const.cl_SUBST_header);
+			class_dgv.dgv_init(dgvList, N_CLM, row_count, class_const.ROW_HEIGHT, class_const.cl_SUBST_header);
 			class_dgv.setup_dgv_list(dgvList, N_CLM, clm_size, header, alig, class_const.cl_number, class_const.cl_item);
 		}
 		

@@ -291,8 +291,8 @@ namespace CaltaRa
                     dgvList[4, i + extra].Value = st;
                 }
             }
-            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, 36);
-            class_dgv.calc_dgv_height(this, dgvList, 18, row_count, 36);
+            class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);
+            class_dgv.calc_dgv_height(this, dgvList, class_const.ROW_HEIGHT, row_count, class_const.ROW_LIMIT);
             // Alignment is applied over the full RowCount, which includes the extra child rows.
             class_dgv.setup_dgv_align(dgvList, dgvList.RowCount, alig, N_CLM);
         }
@@ -303,7 +303,7 @@ namespace CaltaRa
         {
             // Resets the grid and applies the header colour chosen by set_caption; it must run
             // before setup_dgv_list adds the columns.
-            class_dgv.dgv_init(dgvList, 5, 1024, 18, cl_v_header);
+            class_dgv.dgv_init(dgvList, N_CLM, class_const.ROW_MAX, class_const.ROW_HEIGHT, cl_v_header);
             class_dgv.setup_dgv_list(dgvList, N_CLM, clm_size, dgv_list_header,
                 alig, class_const.cl_number, class_const.cl_item);
         }
