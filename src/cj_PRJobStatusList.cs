@@ -37,11 +37,11 @@ namespace CaltaRa
             int item = 0;
             while (item < this.cj_class.attr_list[this.p_index].prj_state_list.count)
             {
-                this.dgv[0, index].Value = this.p_index.ToString();
-                this.dgv[1, index].Value = this.cj_class.attr_list[this.p_index].attrid;
-                this.dgv[2, index].Value = item.ToString();
-                this.dgv[3, index].Value = this.cj_class.attr_list[this.p_index].prj_state_list.prj_list[item];
-                this.dgv[4, index].Value = this.cj_class.attr_list[this.p_index].prj_state_list.state_list[item].ToString();
+                this.dgv[CLM_A_ORDER, index].Value = this.p_index.ToString();
+                this.dgv[CLM_ATTRID, index].Value = this.cj_class.attr_list[this.p_index].attrid;
+                this.dgv[CLM_ORDER, index].Value = item.ToString();
+                this.dgv[CLM_PRJOBID, index].Value = this.cj_class.attr_list[this.p_index].prj_state_list.prj_list[item];
+                this.dgv[CLM_STATUS, index].Value = this.cj_class.attr_list[this.p_index].prj_state_list.state_list[item].ToString();
                 index++;
                 item++;
             }

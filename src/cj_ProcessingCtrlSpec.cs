@@ -66,28 +66,28 @@ namespace CaltaRa
             int spec = 0;
             while (spec < this.cj_class.attr_list[this.p_index].proc_count)
             {
-                this.dgv[0, index].Value = this.p_index.ToString();
-                this.dgv[1, index].Value = this.cj_class.attr_list[this.p_index].attrid;
-                this.dgv[2, index].Value = spec.ToString();
-                this.dgv[3, index].Value = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].prjobid;
+                this.dgv[CLM_A_ORDER, index].Value = this.p_index.ToString();
+                this.dgv[CLM_ATTRID, index].Value = this.cj_class.attr_list[this.p_index].attrid;
+                this.dgv[CLM_ORDER, index].Value = spec.ToString();
+                this.dgv[CLM_PRJOBID, index].Value = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].prjobid;
                 count = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].control_rule_list.count;
                 int rule = 0;
                 while (rule < count)
                 {
-                    this.dgv[4, index + rule].Value = rule.ToString();
-                    this.dgv[5, index + rule].Value = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].control_rule_list.control_list[rule].name;
+                    this.dgv[CLM_R_ORDER, index + rule].Value = rule.ToString();
+                    this.dgv[CLM_R_NAME, index + rule].Value = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].control_rule_list.control_list[rule].name;
                     str = PrilavelLib.PrilavelPtrToFmtDataString(this.cj_class.attr_list[this.p_index].proc_control_spec[spec].control_rule_list.control_list[rule].value, this.cj_class.attr_list[this.p_index].proc_control_spec[spec].control_rule_list.control_list[rule].format, this.cj_class.attr_list[this.p_index].proc_control_spec[spec].control_rule_list.control_list[rule].size);
-                    this.dgv[6, index + rule].Value = str;
+                    this.dgv[CLM_R_VAL, index + rule].Value = str;
                     rule++;
                 }
                 output_count = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].output_rule_list.count;
                 int output = 0;
                 while (output < output_count)
                 {
-                    this.dgv[7, index + output].Value = output.ToString();
-                    this.dgv[8, index + output].Value = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].output_rule_list.output_list[output].status.ToString();
+                    this.dgv[CLM_S_ORDER, index + output].Value = output.ToString();
+                    this.dgv[CLM_STATUS, index + output].Value = this.cj_class.attr_list[this.p_index].proc_control_spec[spec].output_rule_list.output_list[output].status.ToString();
                     str = PrilavelLib.PrilavelPtrToFmtDataString(this.cj_class.attr_list[this.p_index].proc_control_spec[spec].output_rule_list.output_list[output].value, this.cj_class.attr_list[this.p_index].proc_control_spec[spec].output_rule_list.output_list[output].format, this.cj_class.attr_list[this.p_index].proc_control_spec[spec].output_rule_list.output_list[output].size);
-                    this.dgv[9, index + output].Value = str;
+                    this.dgv[CLM_S_VAL, index + output].Value = str;
                     output++;
                 }
                 int max_count = count;

@@ -295,10 +295,10 @@ namespace CaltaRa
       for ( int i=0; i<id_count; i++ )
       {
         dgvList[0, row].Value = ( i+1 ).ToString();
-        dgvList[1, row].Value = fpp_class_list[i].fppid;
-        dgvList[2, row].Value = fpp_class_list[i].mdln;
-        dgvList[3, row].Value = fpp_class_list[i].softrev;
-        dgvList[4, row].Value = fpp_class_list[i].state.ToString();
+        dgvList[CLM_ID, row].Value = fpp_class_list[i].fppid;
+        dgvList[CLM_MDLN, row].Value = fpp_class_list[i].mdln;
+        dgvList[CLM_SOFTREV, row].Value = fpp_class_list[i].softrev;
+        dgvList[CLM_STATE, row].Value = fpp_class_list[i].state.ToString();
 
         //*------------------------------
         if( fpp_class_list[i].ccode_count > 0 )
@@ -307,7 +307,7 @@ namespace CaltaRa
           {
             // The code and parameter order columns show 0-based positions, unlike the 1-based
             // program number in column 0.
-            dgvList[5, row].Value = j.ToString();
+            dgvList[CLM_ORDER, row].Value = j.ToString();
 
             // Converts the raw code into display text using its stored format and size.
             str = PrilavelLib.PrilavelPtrToFmtDataString(
@@ -315,20 +315,20 @@ namespace CaltaRa
                   fpp_class_list[i].ccode_list[j].ccode_format,
                   fpp_class_list[i].ccode_list[j].ccode_size);
 
-            dgvList[6, row].Value = str;
+            dgvList[CLM_CCODE, row].Value = str;
 
             if( fpp_class_list[i].ccode_list[j].para_count > 0 )
             {
               for( int m=0; m<fpp_class_list[i].ccode_list[j].para_count; m++ )
               {
-                dgvList[7, row].Value = m.ToString();
+                dgvList[CLM_ORDER2, row].Value = m.ToString();
 
                 str = PrilavelLib.PrilavelPtrToFmtDataString(
                       fpp_class_list[i].ccode_list[j].para_list[m].value,
                       fpp_class_list[i].ccode_list[j].para_list[m].format,
                       fpp_class_list[i].ccode_list[j].para_list[m].size);
 
-                dgvList[8, row].Value = str;
+                dgvList[CLM_PARA, row].Value = str;
 
                 row++;
               }

@@ -194,7 +194,7 @@ namespace CaltaRa
 			for (i = 0; i < id_count; i++)
 			{
 				dgvList[0, row].Value = (i + 1).ToString();
-				// Column 1 holds substid, which btnHist_Click reads back from dgvList[1, r_pos]
+				// Column 1 holds substid, which btnHist_Click reads back from dgvList[CLM_ID, r_pos]
 				// for its log text.
 				dgvList[CLM_ID, row].Value = subst_class_list[i].substid;
 				dgvList[CLM_STATE, row].Value = subst_class_list[i].state.ToString();
@@ -257,7 +257,7 @@ namespace CaltaRa
 				return;
 			}
 			
-			System.String sid = dgvList[1, r_pos].Value.ToString();
+			System.String sid = dgvList[CLM_ID, r_pos].Value.ToString();
 			
 			if (dgvList[CLM_LOCHIST, r_pos].Value.ToString() == "参照")
 			{
