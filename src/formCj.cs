@@ -228,19 +228,19 @@ namespace CaltaRa
                         dgvList[CLM_ORDER,  now_row].Value = j.ToString();
                         dgvList[CLM_ATTRID, now_row].Value = cj_class_list[i].attr_list[j].attrid;
                         switch ( cj_class_list[i].attr_list[j].attr_index) {
-                            case 0:                         //  文字列
-                            case 3:             
+                            case class_const.CJ_OBJID:      //  文字列
+                            case class_const.CJ_DATACOLLECTIONPLAN:
                                 {
                                 dgvList[CLM_REFER,  now_row].Value = cj_class_list[i].attr_list[j].str_data;
                                 }
                             break;
-                            case 8:                         //  数値
-                            case 11:
+                            case class_const.CJ_PROCESSORDERMGMT: //  数値
+                            case class_const.CJ_STATE:
                                 {
                                 dgvList[CLM_REFER,  now_row].Value = cj_class_list[i].attr_list[j].num_data.ToString();
                                 }
                             break;
-                            case 10:                        //  True-False
+                            case class_const.CJ_STARTMETHOD: //  True-False
                                 {
                                 // Zero shows "false" and any other value shows "true".
                                 if (cj_class_list[i].attr_list[j].num_data == 0) {
@@ -252,7 +252,7 @@ namespace CaltaRa
                                 break;
                             // Kind 9 and any unlisted kind show a placeholder instead of a value;
                             // the detail window is the place to inspect them.
-                            case 9:                         //  表
+                            case class_const.CJ_PRJOBSTATUSLIST: //  表
                             default:                        //  未対応
                                 {
                                 dgvList[CLM_REFER,  now_row].Value = "(参照)";

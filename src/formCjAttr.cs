@@ -99,37 +99,37 @@ namespace CaltaRa
                 this.Controls.Add(dgv_list[dgv_index]);
                 switch (cj_class.attr_list[a].attr_index)
                 {
-                    case 1:  // CarrierInputSpec
+                    case class_const.CJ_CARRIERINPUTSPEC:
                         disp_CarrierInputSpec(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
                         break;
-                    case 2:
+                    case class_const.CJ_CURRENTPRJOB:
                         disp_CurrentPRJob(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
                         break;
-                    case 4:
+                    case class_const.CJ_MTRLOUTBYSTATUS:
                         disp_MtrlOutByStatus(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
                         break;
-                    case 5:
+                    case class_const.CJ_MTRLOUTSPEC:
                         disp_MtrlOutSpec(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
                         break;
-                    case 6:
+                    case class_const.CJ_PAUSEEVENT:
                         disp_PauseEvent(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
                         break;
-                    case 7:
+                    case class_const.CJ_PROCESSINGCTRLSPEC:
                         disp_ProcessingCtrlSpec(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
                         break;
-                    case 9:
+                    case class_const.CJ_PRJOBSTATUSLIST:
                         disp_PRJobStatusList(a, dgv_index);
                         dgv_list[dgv_index].Visible = true;
                         dgv_index++;
