@@ -9,8 +9,6 @@
 using System;
 using System.Windows.Forms;
 
-using CaltaRa;
-
 namespace CaltaRa
 {
     public partial class formCj : Form
