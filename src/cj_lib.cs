@@ -28,7 +28,7 @@ namespace CaltaRa
         public static int get_a_cj(ref DSHMSG smsg, PrilavelCj cj_class)
         {
             int st;
-            int retry = -1;
+            int result = -1;
             uint id = 0;
             int n = 0;
             IntPtr ptr = Marshal.AllocCoTaskMem(MAX_BUF);
@@ -61,11 +61,11 @@ namespace CaltaRa
                                             if (st >= 0) {
                                                 cj_class.attr_count = st;
                                                 if (st == 0) {
-                                                    retry = 0;
+                                                    result = 0;
                                                 }
                                                 else {
                                                     cj_class.attr_list = new PrilavelCjAttr[st];
-                                                    retry = decode_obj(ref smsg, cj_class);
+                                                    result = decode_obj(ref smsg, cj_class);
                                                 }
                                             }
                                         }
@@ -78,13 +78,13 @@ namespace CaltaRa
             }
             Marshal.FreeCoTaskMem(ptr);
 
-            return (retry);
+            return (result);
         }
 
         private static int decode_obj(ref DSHMSG smsg, PrilavelCj cj_class)
         {
             int st;
-            int retry = -1;
+            int result = -1;
             int ret = 0;
             int n = 0;
             string val;
@@ -217,11 +217,11 @@ namespace CaltaRa
                 }
             }
 
-            retry = ret;
+            result = ret;
 
             Marshal.FreeCoTaskMem(dat_buf);
 
-            return (retry);
+            return (result);
         }
 
         private static int decode_text_attr(ref DSHMSG smsg,
@@ -265,7 +265,7 @@ namespace CaltaRa
                                         PrilavelCj cj_class, int k)
         {
             int st, id;
-            int retry = 0;
+            int result = 0;
             IntPtr dat_buf = Marshal.AllocCoTaskMem(MAX_BUF);
 
             st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
@@ -290,7 +290,7 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 2) {   // NG
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
@@ -298,19 +298,19 @@ namespace CaltaRa
                 st = HSMS.D_GetItem(ref smsg, 41,
                      ref cj_class.attr_list[k].mtrl_out_status[j].status, 1);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 2) {   // NG
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
                 st = HSMS.D_GetItemExt(ref smsg, 16, dat_buf, 1024);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 cj_class.attr_list[k].mtrl_out_status[j].car_slot.carid
@@ -318,7 +318,7 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
@@ -335,21 +335,21 @@ namespace CaltaRa
                          i++) {
                         st = HSMS.D_GetItem(ref smsg, 41, ref id, 1);
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].mtrl_out_status[j].
                                 car_slot.slotid_list[i] = id;
                     }
-                    if (retry < 0) {
+                    if (result < 0) {
                         break;
                     }
                 }
             }
             Marshal.FreeCoTaskMem(dat_buf);
 
-            if (retry < 0) {
-                return (retry);
+            if (result < 0) {
+                return (result);
             }
 
             return (0);
@@ -359,7 +359,7 @@ namespace CaltaRa
                                 PrilavelCj cj_class, int k)
         {
             int st, id = 0;
-            int retry = 0;
+            int result = 0;
             IntPtr dat_buf = Marshal.AllocCoTaskMem(MAX_BUF);
 
             st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
@@ -380,7 +380,7 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 2) {   // NG
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
@@ -391,13 +391,13 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 2) {   // NG
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
                 st = HSMS.D_GetItemExt(ref smsg, 16, dat_buf, 1024);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 cj_class.attr_list[k].mtrl_out_spec[j].src_car_slot.carid
@@ -405,7 +405,7 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 cj_class.attr_list[k].mtrl_out_spec[j].
@@ -421,13 +421,13 @@ namespace CaltaRa
                          i++) {
                         st = HSMS.D_GetItem(ref smsg, 41, ref id, 1);
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].mtrl_out_spec[j].
                                     src_car_slot.slotid_list[i] = id;
                     }
-                    if (retry < 0) {
+                    if (result < 0) {
                         break;
                     }
                 }
@@ -439,13 +439,13 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 2) {   // NG
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
                 st = HSMS.D_GetItemExt(ref smsg, 16, dat_buf, 1024);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 cj_class.attr_list[k].mtrl_out_spec[j].dst_car_slot.carid
@@ -453,7 +453,7 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 cj_class.attr_list[k].mtrl_out_spec[j].
@@ -468,21 +468,21 @@ namespace CaltaRa
                          i++) {
                         st = HSMS.D_GetItem(ref smsg, 41, ref id, 1);
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].mtrl_out_spec[j].
                                 dst_car_slot.slotid_list[i] = id;
                     }
-                    if (retry < 0) {
+                    if (result < 0) {
                         break;
                     }
                 }
             }
             Marshal.FreeCoTaskMem(dat_buf);
 
-            if (retry < 0) {
-                return (retry);
+            if (result < 0) {
+                return (result);
             }
             return (0);
         }
@@ -492,7 +492,7 @@ namespace CaltaRa
         {
             int st;
             int n;
-            int retry=0;
+            int result=0;
 
             st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
             if (st < 0) {
@@ -513,12 +513,12 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st != 3) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 st = HSMS.D_GetItemExt(ref smsg, 16, dat_buf, 1024);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
                 cj_class.attr_list[k].proc_control_spec[j].prjobid =
@@ -526,7 +526,7 @@ namespace CaltaRa
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
@@ -546,12 +546,12 @@ namespace CaltaRa
 
                         st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                         if (st != 2) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         st = HSMS.D_GetItemExt(ref smsg, 16, dat_buf, 1024);
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].proc_control_spec[j].
@@ -565,7 +565,7 @@ namespace CaltaRa
                                                     dat_buf, 1024);
 
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].proc_control_spec[j].
@@ -577,13 +577,13 @@ namespace CaltaRa
                                 control_rule_list.control_list[ii].size = st;
                     }
                 }
-                if (retry < 0) {
+                if (result < 0) {
                     break;
                 }
 
                 st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                 if (st < 0) {
-                    retry = -1;
+                    result = -1;
                     break;
                 }
 
@@ -603,14 +603,14 @@ namespace CaltaRa
 
                         st = HSMS.D_GetItem(ref smsg, 0, IntPtr.Zero, 0);
                         if (st != 2) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
 
                         status = 0;
                         st = HSMS.D_GetItem(ref smsg, 41, ref status, 1);
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].proc_control_spec[j].
@@ -624,7 +624,7 @@ namespace CaltaRa
                                                     dat_buf, 1024);
 
                         if (st < 0) {
-                            retry = -1;
+                            result = -1;
                             break;
                         }
                         cj_class.attr_list[k].proc_control_spec[j].
@@ -636,15 +636,15 @@ namespace CaltaRa
                                  output_rule_list.output_list[ii].size = st;
                     }
                 }
-                if (retry < 0) {
+                if (result < 0) {
                     break;
                 }
             }
 
             Marshal.FreeCoTaskMem(dat_buf);
 
-            if (retry < 0) {
-                return (retry);
+            if (result < 0) {
+                return (result);
             }
             return (0);
         }
@@ -653,7 +653,7 @@ namespace CaltaRa
                                 PrilavelCj cj_class, int k)
         {
             int st, n = 0;
-            int retry=-1;
+            int result=-1;
             int flag=0;
             IntPtr dat_buf = Marshal.AllocCoTaskMem(1024);
 
@@ -691,16 +691,16 @@ namespace CaltaRa
                                                     state_list[j] = n;
                     }
                     if (flag == 0) {
-                        retry = 0;
+                        result = 0;
                     }
                 }
                 else {
-                    retry = 0;
+                    result = 0;
                 }
             }
             Marshal.FreeCoTaskMem(dat_buf);
 
-            return (retry);
+            return (result);
         }
 
         private static int get_attr_index(string attrid)
