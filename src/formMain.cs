@@ -31,9 +31,9 @@ namespace CaltaRa
         /// </summary>
         public static string BASE_DIR = "";
         /// <summary>
-        /// Starts as 1 (K_PRILAVELEng4) and is rewritten whenever the combo selection changes.
+        /// Starts as K_PRILAVELEng4 and is rewritten whenever the combo selection changes.
         /// </summary>
-        public static int ENG_TYPE = 1;
+        public static int ENG_TYPE = K_PRILAVELEng4;
         public static string IE_PROGRAM = @"C:\Program Files\Internet Explorer\IEXPLORE.EXE";
         public static string HINT_HTM = @"..\doc\PRILAVEL-SEEBACK-12-30804-01ーDSH-BackupFile.htm";
 
