@@ -188,7 +188,7 @@ namespace CaltaRa
                         break;
 
                     case class_const.CJ_PRJOBSTATUSLIST:
-                        ret = decode_PRJobSatatusList(ref smsg, cj_class, k);
+                        ret = decode_PRJobStatusList(ref smsg, cj_class, k);
                         break;
 
                     case class_const.CJ_STARTMETHOD:
@@ -649,7 +649,7 @@ namespace CaltaRa
             return (0);
         }
 
-        public static int decode_PRJobSatatusList(ref DSHMSG smsg,
+        public static int decode_PRJobStatusList(ref DSHMSG smsg,
                                 PrilavelCj cj_class, int k)
         {
             int st, n = 0;

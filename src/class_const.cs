@@ -100,7 +100,7 @@ namespace CaltaRa
         public static Color cl_TR_SV_header = Color.FromArgb(0xff, 0xc0, 0xff);
         public static int SCREEN_WIDTH = 0;
         public static int SCREEN_HEIGHT = 0;
-        public static int CILENT_BOTTOM = 0;
+        public static int CLIENT_BOTTOM = 0;
         public static int W_V_SCROLL_BAR = 0x10;
         public static int H_V_SCROLL_BAR = 0x10;
         public static int LOC_Y_D = 0x12;

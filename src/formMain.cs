@@ -116,7 +116,7 @@ namespace CaltaRa
             class_const.SCREEN_HEIGHT = r.Height;
             // Usable bottom edge, 60 pixels above the screen bottom; for a 1080-pixel screen it is
             // 1020.
-            class_const.CILENT_BOTTOM = class_const.SCREEN_HEIGHT - 30 - 30;
+            class_const.CLIENT_BOTTOM = class_const.SCREEN_HEIGHT - 30 - 30;
             fm = this;
              base_dir = Environment.CurrentDirectory;
            // Default folder, kept only when back_dir.txt is missing or empty (restore_back_dir
@@ -407,12 +407,12 @@ namespace CaltaRa
             int h = f_list.f_list[x].Height;
             f_list.f_list[x].Focus();
            
-            // Example with CILENT_BOTTOM 1020: t 700 and h 400 give a bottom of 1100, so dh is 80
+            // Example with CLIENT_BOTTOM 1020: t 700 and h 400 give a bottom of 1100, so dh is 80
             // and the height becomes 320; the grid is then shortened so its bottom plus 35 pixels
             // stays inside the window.
-            if (t + h > class_const.CILENT_BOTTOM)
+            if (t + h > class_const.CLIENT_BOTTOM)
             {
-                int dh = (t + h) - class_const.CILENT_BOTTOM;
+                int dh = (t + h) - class_const.CLIENT_BOTTOM;
                 f_list.f_list[x].Height = h - dh;
                 if (f_list.dgv_list[x] != null)
                 {
