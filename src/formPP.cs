@@ -172,20 +172,19 @@ namespace CaltaRa
          */
         private void disp_list()
         {
-            int column = 0;
+            int row = 0;
             for (int index = 0; index < id_count; index++)
             {
                 //項目-番
-                dgvList[0,column].Value = (index + 1).ToString();
+                dgvList[0,row].Value = (index + 1).ToString();
                 //項目-PPID
-                dgvList[CLM_ID,column].Value = pp_class_list[index].ppid;
+                dgvList[CLM_ID,row].Value = pp_class_list[index].ppid;
                 //項目-PPBODY
-                dgvList[CLM_PPBODY, column].Value = ("\"" + pp_class_list[index].ppbody + "\"");
+                dgvList[CLM_PPBODY, row].Value = ("\"" + pp_class_list[index].ppbody + "\"");
                 //項目-STATE
-                dgvList[CLM_STATE, column].Value = pp_class_list[index].state.ToString();
-                // column serves as the row index: one row per program, so rows 0 to id_count - 1
-                // are written, matching row_count.
-                column++;
+                dgvList[CLM_STATE, row].Value = pp_class_list[index].state.ToString();
+                // One row per program, so rows 0 to id_count - 1 are written, matching row_count.
+                row++;
             }
             //列の大きさに調整
             class_dgv.calc_dgv_width(this, dgvList, N_CLM, clm_size, row_count, class_const.ROW_LIMIT);

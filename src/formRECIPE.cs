@@ -217,44 +217,44 @@ namespace CaltaRa
         private void disp_list()
         {
             string temp = "";
-            int column = 0;
+            int row = 0;
 
             // Number, ID, state and body go only on the first row of each recipe; its further
             // attribute rows leave those cells unwritten.
             for (int index = 0; index < id_count; index++)
             {
                 //項目-番
-                dgvList[0, column].Value = (index + 1).ToString();
+                dgvList[0, row].Value = (index + 1).ToString();
                 //項目-id
-                dgvList[CLM_ID, column].Value = rcp_class_list[index].rcpid;
+                dgvList[CLM_ID, row].Value = rcp_class_list[index].rcpid;
                 //項目-ｽﾃｰﾀｽ
-                dgvList[CLM_STATE, column].Value = rcp_class_list[index].state.ToString();
+                dgvList[CLM_STATE, row].Value = rcp_class_list[index].state.ToString();
                 //項目-RCPBODY
-                dgvList[CLM_RCPBODY, column].Value = rcp_class_list[index].rcpbody;
+                dgvList[CLM_RCPBODY, row].Value = rcp_class_list[index].rcpbody;
                 //項目-順位・attr名・値
                 if (rcp_class_list[index].attr_count > 0)
                 {
                     for (int attr = 0; attr < rcp_class_list[index].attr_count; attr++)
                     {
                         //順位
-                        dgvList[CLM_ORDER,column].Value = attr.ToString();
+                        dgvList[CLM_ORDER,row].Value = attr.ToString();
                         //attr名
-                        dgvList[CLM_ATTRNAME, column].Value = rcp_class_list[index].attr_list[attr].name;
+                        dgvList[CLM_ATTRNAME, row].Value = rcp_class_list[index].attr_list[attr].name;
                         //attr値
                         temp = PrilavelLib.PrilavelPtrToFmtDataString(rcp_class_list[index].attr_list[attr].value,
                                                             rcp_class_list[index].attr_list[attr].format,
                                                             rcp_class_list[index].attr_list[attr].size);
-                        dgvList[CLM_ATTRVAL, column].Value = temp;
-                        // column is the row index and moves once per attribute, so in the 3, 0, 2
-                        // example rows 0-2, 3 and 4-5 are used.
-                        column++;
+                        dgvList[CLM_ATTRVAL, row].Value = temp;
+                        // row moves once per attribute, so in the 3, 0, 2 example rows 0-2, 3 and
+                        // 4-5 are used.
+                        row++;
                     }
                 }
                 else
                 {
                     // A recipe without attributes still takes one row, with its attribute cells
                     // not written, matching calc_row_count.
-                    column++;
+                    row++;
                 }
             }
             //列の大きさに調整
