@@ -195,9 +195,7 @@ namespace CaltaRa
         {
             // disp_list advances its row once per job, so this count must stay equal to id_count;
             // e.g. 5 jobs need 5 rows.
-            int cnt = id_count;
-
-            return cnt;     //prjの場合、１対１なのでidの数だけ表示すれば良い。
+            return id_count;     //prjの場合、１対１なのでidの数だけ表示すれば良い。
         }
         /*
          *   リスト表示を行う
