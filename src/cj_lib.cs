@@ -84,7 +84,6 @@ namespace CaltaRa
         private static int decode_obj(ref DSHMSG smsg, PrilavelCj cj_class)
         {
             int st;
-            int result = -1;
             int ret = 0;
             int n = 0;
             string val;
@@ -217,11 +216,9 @@ namespace CaltaRa
                 }
             }
 
-            result = ret;
-
             Marshal.FreeCoTaskMem(dat_buf);
 
-            return (result);
+            return (ret);
         }
 
         private static int decode_text_attr(ref DSHMSG smsg,
